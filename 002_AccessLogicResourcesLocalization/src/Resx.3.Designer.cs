@@ -8,7 +8,7 @@ namespace AccessLogic.Resources.Localization
         public static string Workprofiles {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Workprofiles", resourceCulture);
             }
         }
         
@@ -18,7 +18,7 @@ namespace AccessLogic.Resources.Localization
         public static string WorkSchedule {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("WorkSchedule", resourceCulture);
             }
         }
         
@@ -28,7 +28,7 @@ namespace AccessLogic.Resources.Localization
         public static string WorkSummary {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("WorkSummary", resourceCulture);
             }
         }
         
@@ -38,7 +38,7 @@ namespace AccessLogic.Resources.Localization
         public static string worktype {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("worktype", resourceCulture);
             }
         }
         
@@ -48,7 +48,7 @@ namespace AccessLogic.Resources.Localization
         public static string workType1 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("workType1", resourceCulture);
             }
         }
         
@@ -58,7 +58,7 @@ namespace AccessLogic.Resources.Localization
         public static string Write {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Write", resourceCulture);
             }
         }
         
@@ -68,7 +68,7 @@ namespace AccessLogic.Resources.Localization
         public static string WriteDone {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("WriteDone", resourceCulture);
             }
         }
         
@@ -78,7 +78,7 @@ namespace AccessLogic.Resources.Localization
         public static string WrongOpeningParametersPort0 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("WrongOpeningParametersPort0", resourceCulture);
             }
         }
         
@@ -88,7 +88,7 @@ namespace AccessLogic.Resources.Localization
         public static string WrongSmsVerificationCode {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("WrongSmsVerificationCode", resourceCulture);
             }
         }
         
@@ -98,7 +98,7 @@ namespace AccessLogic.Resources.Localization
         public static string XCountPermissionFiltered {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("XCountPermissionFiltered", resourceCulture);
             }
         }
         
@@ -108,7 +108,7 @@ namespace AccessLogic.Resources.Localization
         public static string XmlFileDoesntContainInformationAboutDailyPlans {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("XmlFileDoesntContainInformationAboutDailyPlans", resourceCulture);
             }
         }
         
@@ -118,7 +118,7 @@ namespace AccessLogic.Resources.Localization
         public static string Xms {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Xms", resourceCulture);
             }
         }
         
@@ -128,7 +128,7 @@ namespace AccessLogic.Resources.Localization
         public static string Year {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Year", resourceCulture);
             }
         }
         
@@ -138,7 +138,7 @@ namespace AccessLogic.Resources.Localization
         public static string year1 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("year1", resourceCulture);
             }
         }
         
@@ -148,7 +148,7 @@ namespace AccessLogic.Resources.Localization
         public static string YearBegin {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YearBegin", resourceCulture);
             }
         }
         
@@ -158,7 +158,7 @@ namespace AccessLogic.Resources.Localization
         public static string YearEnd {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YearEnd", resourceCulture);
             }
         }
         
@@ -168,7 +168,7 @@ namespace AccessLogic.Resources.Localization
         public static string YearOfVerificationOfTheHolidays {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YearOfVerificationOfTheHolidays", resourceCulture);
             }
         }
         
@@ -178,7 +178,7 @@ namespace AccessLogic.Resources.Localization
         public static string Years {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Years", resourceCulture);
             }
         }
         
@@ -188,7 +188,7 @@ namespace AccessLogic.Resources.Localization
         public static string yearVacationDays {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("yearVacationDays", resourceCulture);
             }
         }
         
@@ -198,7 +198,7 @@ namespace AccessLogic.Resources.Localization
         public static string YearView {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YearView", resourceCulture);
             }
         }
         
@@ -208,7 +208,7 @@ namespace AccessLogic.Resources.Localization
         public static string Yellow {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Yellow", resourceCulture);
             }
         }
         
@@ -218,7 +218,7 @@ namespace AccessLogic.Resources.Localization
         public static string Yes {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Yes", resourceCulture);
             }
         }
         
@@ -228,7 +228,7 @@ namespace AccessLogic.Resources.Localization
         public static string Yes1 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Yes1", resourceCulture);
             }
         }
         
@@ -238,7 +238,7 @@ namespace AccessLogic.Resources.Localization
         public static string YesDelete {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YesDelete", resourceCulture);
             }
         }
         
@@ -248,7 +248,7 @@ namespace AccessLogic.Resources.Localization
         public static string Yesterday {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("Yesterday", resourceCulture);
             }
         }
         
@@ -258,7 +258,7 @@ namespace AccessLogic.Resources.Localization
         public static string You {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("You", resourceCulture);
             }
         }
         
@@ -268,7 +268,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouAlreadyApprovedVacationToDate {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouAlreadyApprovedVacationToDate", resourceCulture);
             }
         }
         
@@ -278,7 +278,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouAlreadyHaveACareerForTheChosenDates {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouAlreadyHaveACareerForTheChosenDates", resourceCulture);
             }
         }
         
@@ -288,7 +288,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouAlreadyHaveAScheduleBetweenThoseDates {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouAlreadyHaveAScheduleBetweenThoseDates", resourceCulture);
             }
         }
         
@@ -298,7 +298,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouAlreadyHaveThisSkillInserted {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouAlreadyHaveThisSkillInserted", resourceCulture);
             }
         }
         
@@ -308,7 +308,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouAlreadySentAFriendshipRequestToThisUser {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouAlreadySentAFriendshipRequestToThisUser", resourceCulture);
             }
         }
         
@@ -318,7 +318,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouAreAlreadyLoggedInWithUser {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouAreAlreadyLoggedInWithUser", resourceCulture);
             }
         }
         
@@ -328,7 +328,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouAreNotAllowedToAccessThisPage {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouAreNotAllowedToAccessThisPage", resourceCulture);
             }
         }
         
@@ -338,7 +338,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouAreNotAuthorizedToPerformThisOperation {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouAreNotAuthorizedToPerformThisOperation", resourceCulture);
             }
         }
         
@@ -348,7 +348,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouAreNotLinkedToAnyAccount {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouAreNotLinkedToAnyAccount", resourceCulture);
             }
         }
         
@@ -358,7 +358,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouAreOnVacationTheDayYouWantToMakeTheSwitch {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouAreOnVacationTheDayYouWantToMakeTheSwitch", resourceCulture);
             }
         }
         
@@ -368,7 +368,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouAreTryingImportMoreEmployeesThanTheVersion {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouAreTryingImportMoreEmployeesThanTheVersion", resourceCulture);
             }
         }
         
@@ -378,7 +378,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouAreWorkingOnTheDayHeWantedToMakeTheSwitch {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouAreWorkingOnTheDayHeWantedToMakeTheSwitch", resourceCulture);
             }
         }
         
@@ -388,7 +388,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCanBackToYourAccount {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCanBackToYourAccount", resourceCulture);
             }
         }
         
@@ -398,7 +398,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCanManageUsersOrganizationUnitsFromOrganizationUnitsPage {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCanManageUsersOrganizationUnitsFromOrganizationUnitsPage", resourceCulture);
             }
         }
         
@@ -408,7 +408,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCannotBeFriendWithYourself {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCannotBeFriendWithYourself", resourceCulture);
             }
         }
         
@@ -418,7 +418,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCanNotChangeTheFirstTurnAfterTheHolidays {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCanNotChangeTheFirstTurnAfterTheHolidays", resourceCulture);
             }
         }
         
@@ -428,7 +428,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCanNotChooseAPublicationDateLessThanTheCurrentDate {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCanNotChooseAPublicationDateLessThanTheCurrentDate", resourceCulture);
             }
         }
         
@@ -438,7 +438,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCanNotChooseTaskCodeBelow10TheyAreReservedForAttendance {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCanNotChooseTaskCodeBelow10TheyAreReservedForAttendance", resourceCulture);
             }
         }
         
@@ -448,7 +448,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCanNotDeleteOwnAccount {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCanNotDeleteOwnAccount", resourceCulture);
             }
         }
         
@@ -458,7 +458,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCanNotDeleteVacationsBeforeTodayThatHaveAlreadyBeenApproved {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCanNotDeleteVacationsBeforeTodayThatHaveAlreadyBeenApproved", resourceCulture);
             }
         }
         
@@ -468,7 +468,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCanNotJoinMoreThanOneGroupOnlyTheFirstSelectedWillBeSynchronizedToTheTerminals {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCanNotJoinMoreThanOneGroupOnlyTheFirstSelectedWillBeSynchronizedToTheTerminals", resourceCulture);
             }
         }
         
@@ -478,7 +478,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCannotLinkToSameAccount {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCannotLinkToSameAccount", resourceCulture);
             }
         }
         
@@ -488,7 +488,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCanNotMakeChangesToThePresentDay {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCanNotMakeChangesToThePresentDay", resourceCulture);
             }
         }
         
@@ -498,7 +498,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCanNotMakeChangesWithoutBeingInvolved {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCanNotMakeChangesWithoutBeingInvolved", resourceCulture);
             }
         }
         
@@ -508,7 +508,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCanNotMakeTradeOffsBetweenTheSamePerson {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCanNotMakeTradeOffsBetweenTheSamePerson", resourceCulture);
             }
         }
         
@@ -518,7 +518,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCannotRemoveUserRolePermissionsFromAdminRole {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCannotRemoveUserRolePermissionsFromAdminRole", resourceCulture);
             }
         }
         
@@ -528,7 +528,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCannotRemoveUserRolePermissionsFromAdminUser {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCannotRemoveUserRolePermissionsFromAdminUser", resourceCulture);
             }
         }
         
@@ -538,7 +538,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCanNotSelectSuperiorServiceEqualToItself {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCanNotSelectSuperiorServiceEqualToItself", resourceCulture);
             }
         }
         
@@ -548,7 +548,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCanOnlyAddPunchesToDatesBeforeToday {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCanOnlyAddPunchesToDatesBeforeToday", resourceCulture);
             }
         }
         
@@ -558,7 +558,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCanOnlyApproveThePreviousMonth {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCanOnlyApproveThePreviousMonth", resourceCulture);
             }
         }
         
@@ -568,7 +568,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCanOnlyChangeExtraShiftsByOtherExtraShifts {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCanOnlyChangeExtraShiftsByOtherExtraShifts", resourceCulture);
             }
         }
         
@@ -578,7 +578,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCanOnlyChangeShiftsThatHaveTheSameNumberOfHoursOfWork {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCanOnlyChangeShiftsThatHaveTheSameNumberOfHoursOfWork", resourceCulture);
             }
         }
         
@@ -588,7 +588,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCanOnlyDeactivateInADateAfterTheLastActivation {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCanOnlyDeactivateInADateAfterTheLastActivation", resourceCulture);
             }
         }
         
@@ -598,7 +598,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCanOnlyDeleteTheLastActivation {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCanOnlyDeleteTheLastActivation", resourceCulture);
             }
         }
         
@@ -608,7 +608,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCanOnlySelectAMaximumOfThreeDailyBlocksForTheSameDay {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCanOnlySelectAMaximumOfThreeDailyBlocksForTheSameDay", resourceCulture);
             }
         }
         
@@ -618,7 +618,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCanOnlySelectOneMonth {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCanOnlySelectOneMonth", resourceCulture);
             }
         }
         
@@ -628,7 +628,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCanOnlySelectOneRecordToUpdate {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCanOnlySelectOneRecordToUpdate", resourceCulture);
             }
         }
         
@@ -638,7 +638,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCanOnlyViewDataForMonthsAlreadyPassed {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCanOnlyViewDataForMonthsAlreadyPassed", resourceCulture);
             }
         }
         
@@ -648,7 +648,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCantEntruduceOverlappingRanges {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCantEntruduceOverlappingRanges", resourceCulture);
             }
         }
         
@@ -658,7 +658,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCantIntroduceEqualValues {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCantIntroduceEqualValues", resourceCulture);
             }
         }
         
@@ -668,7 +668,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCantIntroduceScheduleForABeforeDay {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCantIntroduceScheduleForABeforeDay", resourceCulture);
             }
         }
         
@@ -678,7 +678,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCantMakeChangesToTheCurrentDay {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCantMakeChangesToTheCurrentDay", resourceCulture);
             }
         }
         
@@ -688,7 +688,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCantSelectTheSamePortTypes {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCantSelectTheSamePortTypes", resourceCulture);
             }
         }
         
@@ -698,7 +698,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCantSelectTheSameRelays {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCantSelectTheSameRelays", resourceCulture);
             }
         }
         
@@ -708,7 +708,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouCantSheduleTheVacationsBecauseTheEmployeeDoesntHaveAShedule {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouCantSheduleTheVacationsBecauseTheEmployeeDoesntHaveAShedule", resourceCulture);
             }
         }
         
@@ -718,7 +718,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouDoNotHaveManyDaysOfVacationAvailable {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouDoNotHaveManyDaysOfVacationAvailable", resourceCulture);
             }
         }
         
@@ -728,7 +728,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouDoNotHaveManyDaysOfVacationAvailable1 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouDoNotHaveManyDaysOfVacationAvailable1", resourceCulture);
             }
         }
         
@@ -738,7 +738,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouDoNotHavePermissionToUseTheApplication {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouDoNotHavePermissionToUseTheApplication", resourceCulture);
             }
         }
         
@@ -748,7 +748,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouDontHaveAnyBlockedFriend {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouDontHaveAnyBlockedFriend", resourceCulture);
             }
         }
         
@@ -758,7 +758,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouDontHaveAnyFriend {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouDontHaveAnyFriend", resourceCulture);
             }
         }
         
@@ -768,7 +768,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouDontHaveThatNumberOfVacationsLeft {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouDontHaveThatNumberOfVacationsLeft", resourceCulture);
             }
         }
         
@@ -778,7 +778,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouGotAllTheRemainingDays {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouGotAllTheRemainingDays", resourceCulture);
             }
         }
         
@@ -788,7 +788,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHave {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHave", resourceCulture);
             }
         }
         
@@ -798,7 +798,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHave0Days {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHave0Days", resourceCulture);
             }
         }
         
@@ -808,7 +808,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHave0TimesChosen {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHave0TimesChosen", resourceCulture);
             }
         }
         
@@ -818,7 +818,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveAlreadyApprovedThisRegistryThisIsStillPendingBecauseItNeedsOtherApprovals {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveAlreadyApprovedThisRegistryThisIsStillPendingBecauseItNeedsOtherApprovals", resourceCulture);
             }
         }
         
@@ -828,7 +828,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveApprovedAbsencesForThisDate {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveApprovedAbsencesForThisDate", resourceCulture);
             }
         }
         
@@ -838,7 +838,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveChosen0Competence {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveChosen0Competence", resourceCulture);
             }
         }
         
@@ -848,7 +848,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveEnteredDoesNotExist {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveEnteredDoesNotExist", resourceCulture);
             }
         }
         
@@ -858,7 +858,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveExceededTheNumberOfAttemptsAllowedTheApplicationWillClose {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveExceededTheNumberOfAttemptsAllowedTheApplicationWillClose", resourceCulture);
             }
         }
         
@@ -868,7 +868,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveTheLatestVersion {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveTheLatestVersion", resourceCulture);
             }
         }
         
@@ -878,7 +878,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToAskTheExchange {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToAskTheExchange", resourceCulture);
             }
         }
         
@@ -888,7 +888,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToChooseACategory {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseACategory", resourceCulture);
             }
         }
         
@@ -898,7 +898,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToChooseAContingent {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseAContingent", resourceCulture);
             }
         }
         
@@ -908,7 +908,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToChooseAContract {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseAContract", resourceCulture);
             }
         }
         
@@ -918,7 +918,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToChooseALineToDelete {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseALineToDelete", resourceCulture);
             }
         }
         
@@ -928,7 +928,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToChooseAPlaceRoom {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseAPlaceRoom", resourceCulture);
             }
         }
         
@@ -938,7 +938,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToChooseAPlaceSpaceOrARoom {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseAPlaceSpaceOrARoom", resourceCulture);
             }
         }
         
@@ -948,7 +948,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToChooseASequentialScale {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseASequentialScale", resourceCulture);
             }
         }
         
@@ -958,7 +958,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToChooseASpace {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseASpace", resourceCulture);
             }
         }
         
@@ -968,7 +968,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToChooseATask {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseATask", resourceCulture);
             }
         }
         
@@ -978,7 +978,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToChooseAUnit {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseAUnit", resourceCulture);
             }
         }
         
@@ -988,7 +988,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToChooseAVisitor {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseAVisitor", resourceCulture);
             }
         }
         
@@ -998,7 +998,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToChooseMovesToApprove {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseMovesToApprove", resourceCulture);
             }
         }
         
@@ -1008,7 +1008,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToChooseMovesToDelete {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseMovesToDelete", resourceCulture);
             }
         }
         
@@ -1018,7 +1018,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToChooseTheDataToApprove {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseTheDataToApprove", resourceCulture);
             }
         }
         
@@ -1028,7 +1028,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToChooseTheHolidaysToApprove {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseTheHolidaysToApprove", resourceCulture);
             }
         }
         
@@ -1038,7 +1038,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToChooseTheHolidaysToEliminate {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseTheHolidaysToEliminate", resourceCulture);
             }
         }
         
@@ -1048,7 +1048,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToChooseTheReadingDevices {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseTheReadingDevices", resourceCulture);
             }
         }
         
@@ -1058,7 +1058,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToChooseTheStartDate {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseTheStartDate", resourceCulture);
             }
         }
         
@@ -1068,7 +1068,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToChooseTheTaskToFinishFromTheListingBelow {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseTheTaskToFinishFromTheListingBelow", resourceCulture);
             }
         }
         
@@ -1078,7 +1078,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToChooseTheTemplateToAdd {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseTheTemplateToAdd", resourceCulture);
             }
         }
         
@@ -1088,7 +1088,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToChooseTheTerminalToAdd {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToChooseTheTerminalToAdd", resourceCulture);
             }
         }
         
@@ -1098,7 +1098,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToFillInTheDeviceBrand {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInTheDeviceBrand", resourceCulture);
             }
         }
         
@@ -1108,7 +1108,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToFillInTheDeviceModel {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInTheDeviceModel", resourceCulture);
             }
         }
         
@@ -1118,7 +1118,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToFillInTheFieldOfTheNewPasswordConfirmation {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInTheFieldOfTheNewPasswordConfirmation", resourceCulture);
             }
         }
         
@@ -1128,7 +1128,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToFillInTheIp {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInTheIp", resourceCulture);
             }
         }
         
@@ -1138,7 +1138,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToFillInTheNameField {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInTheNameField", resourceCulture);
             }
         }
         
@@ -1148,7 +1148,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToFillInTheNewPasswordField {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInTheNewPasswordField", resourceCulture);
             }
         }
         
@@ -1158,7 +1158,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToFillInTheNumber {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInTheNumber", resourceCulture);
             }
         }
         
@@ -1168,7 +1168,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToFillInTheNumberField {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInTheNumberField", resourceCulture);
             }
         }
         
@@ -1178,7 +1178,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToFillInTheOldPasswordField {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInTheOldPasswordField", resourceCulture);
             }
         }
         
@@ -1188,7 +1188,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToFillInThePort {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInThePort", resourceCulture);
             }
         }
         
@@ -1198,7 +1198,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToFillInTheQuantityAndWasteFields {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInTheQuantityAndWasteFields", resourceCulture);
             }
         }
         
@@ -1208,7 +1208,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToFillInTheSerialNumber {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillInTheSerialNumber", resourceCulture);
             }
         }
         
@@ -1218,7 +1218,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToFillTheCodeField {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillTheCodeField", resourceCulture);
             }
         }
         
@@ -1228,7 +1228,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToFillTheNumberOfDays {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToFillTheNumberOfDays", resourceCulture);
             }
         }
         
@@ -1238,7 +1238,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveToSelectAtLeastOneDay {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveToSelectAtLeastOneDay", resourceCulture);
             }
         }
         
@@ -1248,7 +1248,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveXChosenServices {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveXChosenServices", resourceCulture);
             }
         }
         
@@ -1258,7 +1258,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouHaveXChosenServices1 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouHaveXChosenServices1", resourceCulture);
             }
         }
         
@@ -1268,7 +1268,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouMustChooseAbsencesToDelete {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouMustChooseAbsencesToDelete", resourceCulture);
             }
         }
         
@@ -1278,7 +1278,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouMustChooseAFirstGroup {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouMustChooseAFirstGroup", resourceCulture);
             }
         }
         
@@ -1288,7 +1288,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouMustChooseAnAlertType {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouMustChooseAnAlertType", resourceCulture);
             }
         }
         
@@ -1298,7 +1298,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouMustChooseAtLeastOneEmployee {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouMustChooseAtLeastOneEmployee", resourceCulture);
             }
         }
         
@@ -1308,7 +1308,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouMustChooseEmployeeEditAdd {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouMustChooseEmployeeEditAdd", resourceCulture);
             }
         }
         
@@ -1318,7 +1318,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouMustChooseLineToEdit {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouMustChooseLineToEdit", resourceCulture);
             }
         }
         
@@ -1328,7 +1328,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouMustChooseOneTurn {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouMustChooseOneTurn", resourceCulture);
             }
         }
         
@@ -1338,7 +1338,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouMustChooseTheAbsencesToApprove {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouMustChooseTheAbsencesToApprove", resourceCulture);
             }
         }
         
@@ -1348,7 +1348,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouMustChooseTheDataToDelete {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouMustChooseTheDataToDelete", resourceCulture);
             }
         }
         
@@ -1358,7 +1358,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouMustChooseTheDatesForTheSelectedTerminal {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouMustChooseTheDatesForTheSelectedTerminal", resourceCulture);
             }
         }
         
@@ -1368,7 +1368,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouMustChooseTheLineToDelete {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouMustChooseTheLineToDelete", resourceCulture);
             }
         }
         
@@ -1378,7 +1378,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouMustChooseTheLineToRestart {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouMustChooseTheLineToRestart", resourceCulture);
             }
         }
         
@@ -1388,7 +1388,7 @@ namespace AccessLogic.Resources.Localization
         public static string YouMustChooseTheOpenCloseDevicesAndTheirRelays {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return null;
+                return ResourceManager.GetString("YouMustChooseTheOpenCloseDevicesAndTheirRelays", resourceCulture);
             }
         }
     }

@@ -4,7 +4,7 @@ namespace AccessLogic.Resources.Localization {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    public class Resx {
+    public partial class Resx {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
