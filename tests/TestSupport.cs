@@ -124,3 +124,51 @@ namespace AccessTrackControlManager.Tests
         }
     }
 }
+
+namespace AccessTrackControlManager.Tests
+{
+    // Plays a relay device on loopback: answers 200 to every POST and keeps its body and Authorization.
+    public sealed class RelayDevice : IDisposable
+    {
+        private readonly HttpListener _listener = new HttpListener();
+
+        public int Port { get; private set; }
+        public List<string[]> Requests { get; private set; }
+
+        public RelayDevice()
+        {
+            Port = TestDb.FreePort();
+            Requests = new List<string[]>();
+            _listener.Prefixes.Add("http://127.0.0.1:" + Port + "/");
+            _listener.Start();
+            new Thread(() =>
+            {
+                while (true)
+                {
+                    HttpListenerContext context;
+                    try
+                    {
+                        context = _listener.GetContext();
+                    }
+                    catch (Exception)
+                    {
+                        return;
+                    }
+                    using (StreamReader reader = new StreamReader(context.Request.InputStream))
+                    {
+                        lock (Requests)
+                        {
+                            Requests.Add(new[] { reader.ReadToEnd(), context.Request.Headers["Authorization"], DateTime.Now.ToString("o") });
+                        }
+                    }
+                    context.Response.Close();
+                }
+            }) { IsBackground = true }.Start();
+        }
+
+        public void Dispose()
+        {
+            _listener.Close();
+        }
+    }
+}
