@@ -6,7 +6,6 @@ using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Threading;
-using System.Web;
 using log4net;
 
 namespace PushServer
@@ -74,10 +73,15 @@ namespace PushServer
 
                 try
                 {
-                    NameValueCollection form;
+                    // Parsed here: System.Web's parser would switch Mono to the web configuration.
+                    NameValueCollection form = new NameValueCollection();
                     using (StreamReader reader = new StreamReader(context.Request.InputStream))
                     {
-                        form = HttpUtility.ParseQueryString(reader.ReadToEnd());
+                        foreach (string pair in reader.ReadToEnd().Split('&'))
+                        {
+                            string[] nameValue = pair.Split(new[] { '=' }, 2);
+                            form[Decode(nameValue[0])] = nameValue.Length > 1 ? Decode(nameValue[1]) : string.Empty;
+                        }
                     }
                     DateTime movementDate = DateTime.Parse(form["MovementDate"], CultureInfo.InvariantCulture);
                     int inoutstatus = int.Parse(form["Inoutstatus"]);
@@ -101,6 +105,11 @@ namespace PushServer
                 }
                 context.Response.Close();
             }
+        }
+
+        private static string Decode(string text)
+        {
+            return Uri.UnescapeDataString(text.Replace('+', ' '));
         }
     }
 }
