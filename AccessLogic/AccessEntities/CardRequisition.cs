@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 
 namespace AccessLogic.AccessEntities
@@ -23,7 +24,7 @@ namespace AccessLogic.AccessEntities
         {
             CardNumber = cardNumber;
             DataTable dt = _dataLayer.GetDataTable("SELECT number FROM visitors WHERE cardNumber = @cardNumber", "@cardNumber", cardNumber);
-            VisitorNumber = dt.Rows.Count > 0 ? AccessUtils.AccessUtils.GetInt(dt.Rows[0]["number"], -1) : -1;
+            VisitorNumber = dt.Rows.Count > 0 ? Convert.ToInt32(dt.Rows[0]["number"]) : -1;
         }
 
         public DataTable GetUsersWithCardNumber(string cardNumber)

@@ -70,7 +70,7 @@ namespace AccessLogic.AccessEntities
             }
 
             string day = date.ToString("yyyy-MM-dd");
-            if ((!allowAccessOnHolidays && _dataLayer.GetDataTable("SELECT 1 FROM holidays WHERE day = @day", "@day", day).Rows.Count > 0)
+            if ((!allowAccessOnHolidays && IsHoliday(_dataLayer, date))
                 || (!allowAccessOnVacations && IsEmployeeDay("employeeVacations", idEmployees, day))
                 || (!allowAccessOnAbsences && IsEmployeeDay("employeeAbsences", idEmployees, day)))
             {
@@ -78,6 +78,11 @@ namespace AccessLogic.AccessEntities
                 return false;
             }
             return true;
+        }
+
+        internal static bool IsHoliday(DataLayer.DataLayer dataLayer, DateTime date)
+        {
+            return dataLayer.GetDataTable("SELECT 1 FROM holidays WHERE day = @day", "@day", date.ToString("yyyy-MM-dd")).Rows.Count > 0;
         }
 
         private bool IsEmployeeDay(string table, string idEmployees, string day)

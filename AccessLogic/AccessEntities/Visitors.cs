@@ -54,7 +54,7 @@ namespace AccessLogic.AccessEntities
                 {
                     info = Moviments.MovInfoString.OutOfVisitPeriod;
                 }
-                else if (!allowAccessOnHolidays && _dataLayer.GetDataTable("SELECT 1 FROM holidays WHERE day = @day", "@day", date.ToString("yyyy-MM-dd")).Rows.Count > 0)
+                else if (!allowAccessOnHolidays && Employees.IsHoliday(_dataLayer, date))
                 {
                     info = Moviments.MovInfoString.Holiday;
                 }
