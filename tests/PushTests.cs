@@ -71,7 +71,8 @@ namespace AccessTrackControlManager.Tests
             Assert.Empty(_relay.Requests);
         }
 
-        // The device did not know the card: it is found in decimal, else read as hex (0x1234 = 4660).
+        // The device did not know the card: it is found in decimal, else read as hex (0x1234 = 4660), and the
+        // visitor with access has the door unlocked.
         [Theory]
         [InlineData("1234")]
         [InlineData("4660")]
@@ -82,6 +83,19 @@ namespace AccessTrackControlManager.Tests
             Push("IdEmployees", "-1", "1234", DateTime.Now);
 
             Assert.Equal("VisitorAccess", _dataLayer.Scalar("SELECT info FROM visitorMoviments WHERE idVisitors = 'v1'"));
+            TestDb.WaitFor(() => _relay.Requests.Count == 2);
+            Assert.Equal("relay=2&action=open", _relay.Requests[0][0]);
+        }
+
+        [Fact]
+        public void J7_VisitorOutOfVisitPeriodOpensNothing()
+        {
+            _dataLayer.Insert("visitors", "idVisitors", "v1", "number", 50, "cardNumber", "1234", "startDate", DateTime.Now.AddDays(-2), "endDate", DateTime.Now.AddDays(-1));
+
+            Push("IdEmployees", "-1", "1234", DateTime.Now);
+
+            Assert.Equal("OutOfVisitPeriod", _dataLayer.Scalar("SELECT info FROM visitorMoviments WHERE idVisitors = 'v1'"));
+            Assert.Empty(_relay.Requests);
         }
 
         [Fact]

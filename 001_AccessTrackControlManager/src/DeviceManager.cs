@@ -600,6 +600,9 @@ namespace AccessTrackControlManager
             }
 
 
+            string hotspot_objecto_id = string.Empty;
+            int relayToUnlock = -1;
+
             // A visitor number of 0 still goes down the visitor path. Only -1 means no visitor was
             // found.
             if (number_employee != -1) //is a sugest | visitor number
@@ -625,59 +628,66 @@ namespace AccessTrackControlManager
                 int permissaoDeAcesso = visitors.HasVisitorAccess(number_employee, e.IdDevice, e.MovementDate,
                     1, aDoor, param.AllowAccessOnHolidays, false, false, param.ToleranceEntry, param.ToleranceOut, true, e.Cardno, param.IsAntiPassback);
 
-
+                // Granted: the device's door of door type Inoutstatus is unlocked as for an employee.
+                Doors door = (Doors)((Hashtable)aDoor.GetDeviceDoors(new Hashtable(), e.IdDevice)[e.IdDevice])[e.Inoutstatus];
+                if (permissaoDeAcesso == 1 && door != null)
+                {
+                    hotspot_objecto_id = door.IdDeviceOpen;
+                    relayToUnlock = door.RelayNumber;
+                }
             }
             else //is a employee
             {
-                Shared.CheckEmployeeQRCode(e.ClientId,idIdEmployees, e.MovementDate, string.Empty, "4a4ba34f-3395-4544-843c-db227dd9c1fb", e.IdDevice, null, null, null, null, out string hotspot_objecto_id, out int relayToUnlock, e.Inoutstatus, null);
-                // Push events older than one minute are still checked but never unlock anything,
-                // so a delayed backlog cannot open doors late.
-                if (relayToUnlock != -1 && e.MovementDate > DateTime.Now.AddMinutes(-1) ) //Access granted - Unlock the device! (only in less one minute)
+                Shared.CheckEmployeeQRCode(e.ClientId,idIdEmployees, e.MovementDate, string.Empty, "4a4ba34f-3395-4544-843c-db227dd9c1fb", e.IdDevice, null, null, null, null, out hotspot_objecto_id, out relayToUnlock, e.Inoutstatus, null);
+            }
+
+            // Push events older than one minute are still checked but never unlock anything,
+            // so a delayed backlog cannot open doors late.
+            if (relayToUnlock != -1 && e.MovementDate > DateTime.Now.AddMinutes(-1) ) //Access granted - Unlock the device! (only in less one minute)
+            {
+                try
                 {
-                    try
+                    AccessLogic.AccessDevices.Devices devices = new AccessLogic.AccessDevices.Devices(dataLayer); //get device to unlock
+                    DataTable devicesGranted = devices.GetDevicesById(hotspot_objecto_id);
+
+                    if (devicesGranted != null && devicesGranted.Rows.Count > 0)
                     {
-                        AccessLogic.AccessDevices.Devices devices = new AccessLogic.AccessDevices.Devices(dataLayer); //get device to unlock
-                        DataTable devicesGranted = devices.GetDevicesById(hotspot_objecto_id);
+                        // A releaseTime that is not numeric throws here, and the outer catch
+                        // logs it as an unlock error.
+                        int delay = Convert.ToInt32(devicesGranted.Rows[0]["releaseTime"].ToString());
+                        string ip = devicesGranted.Rows[0]["ipAddress"].ToString();
+                        string port = devicesGranted.Rows[0]["port"].ToString();
+                        string communicationLogin = devicesGranted.Rows[0]["communicationLogin"].ToString();
+                        string communicationPassword = devicesGranted.Rows[0]["communicationPassword"].ToString();
 
-                        if (devicesGranted != null && devicesGranted.Rows.Count > 0)
+                        // The relay is opened first. A background thread closes it after
+                        // releaseTime seconds, for example 5 gives a 5000 ms sleep. The close
+                        // is only scheduled if the open post succeeded.
+                        bool success = doPost(relayToUnlock, ip, port, communicationLogin, communicationPassword, false);
+
+                        if (success)
                         {
-                            // A releaseTime that is not numeric throws here, and the outer catch
-                            // logs it as an unlock error.
-                            int delay = Convert.ToInt32(devicesGranted.Rows[0]["releaseTime"].ToString());
-                            string ip = devicesGranted.Rows[0]["ipAddress"].ToString();
-                            string port = devicesGranted.Rows[0]["port"].ToString();
-                            string communicationLogin = devicesGranted.Rows[0]["communicationLogin"].ToString();
-                            string communicationPassword = devicesGranted.Rows[0]["communicationPassword"].ToString();
-
-                            // The relay is opened first. A background thread closes it after
-                            // releaseTime seconds, for example 5 gives a 5000 ms sleep. The close
-                            // is only scheduled if the open post succeeded.
-                            bool success = doPost(relayToUnlock, ip, port, communicationLogin, communicationPassword, false);
-
-                            if (success)
+                            new Thread(() =>
                             {
-                                new Thread(() =>
+                                try
                                 {
-                                    try
-                                    {
-                                        Thread.Sleep(delay * 1000);
-                                        doPost(relayToUnlock, ip, port, communicationLogin, communicationPassword, true);
-                                    }
-                                    catch (Exception internalException)
-                                    {
-                                        AccessUtils.AccessUtils.Log.Error("Error on unlock door 2: ", internalException);
-                                    }
-                                }).Start();
+                                    Thread.Sleep(delay * 1000);
+                                    doPost(relayToUnlock, ip, port, communicationLogin, communicationPassword, true);
+                                }
+                                catch (Exception internalException)
+                                {
+                                    AccessUtils.AccessUtils.Log.Error("Error on unlock door 2: ", internalException);
+                                }
+                            }).Start();
 
-                            }
                         }
                     }
-                    catch (Exception ex)
-                    {
-                        AccessUtils.AccessUtils.Log.Error("Error on unlock door: ", ex);
-                    }
                 }
-            } 
+                catch (Exception ex)
+                {
+                    AccessUtils.AccessUtils.Log.Error("Error on unlock door: ", ex);
+                }
+            }
         }
 
         private void _device_OnPushEventVisitors(object sender, PushServer.PushEventVisitorsArgs e)
