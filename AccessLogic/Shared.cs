@@ -13,9 +13,9 @@ namespace AccessLogic
         /// its relay; refused: relay -1.
         /// </summary>
         public static void CheckEmployeeQRCode(string clientId, string idEmployees, DateTime movementDate, string text, string idType, string idDevice,
-            string value1, string value2, string value3, string value4, out string hotspot_objecto_id, out int relayToUnlock, int inoutstatus, string value5)
+            string value1, string value2, string value3, string value4, out string idDeviceOpen, out int relayToUnlock, int inoutstatus, string value5)
         {
-            hotspot_objecto_id = string.Empty;
+            idDeviceOpen = string.Empty;
             relayToUnlock = -1;
 
             DataLayer.DataLayer dataLayer = new DataLayer.DataLayer(clientId);
@@ -38,7 +38,7 @@ namespace AccessLogic
 
             if (granted)
             {
-                hotspot_objecto_id = door.IdDeviceOpen;
+                idDeviceOpen = door.IdDeviceOpen;
                 relayToUnlock = door.RelayNumber;
             }
         }

@@ -554,11 +554,11 @@ namespace AccessTrackControlManager
             // one.
             DataLayer.DataLayer dataLayer = new DataLayer.DataLayer(e.ClientId);
 
-            string idIdEmployees = e.IdEmployees;
-            int number_employee = -1;
+            string idEmployees = e.IdEmployees;
+            int visitorNumber = -1;
 
             //cardNumber is not found, enter manual button is pressed
-            if (idIdEmployees == "-1")
+            if (idEmployees == "-1")
             {
 
                 //try to find in dbo.users table
@@ -572,11 +572,11 @@ namespace AccessTrackControlManager
                     // number, or 0 when the id is not an int.
                     if (dtUsers.Rows[0]["userType"].ToString() == "0")
                     {
-                        idIdEmployees = dtUsers.Rows[0]["id"].ToString();
+                        idEmployees = dtUsers.Rows[0]["id"].ToString();
                     }
                     else
                     {
-                        number_employee = AccessUtils.AccessUtils.GetInt(dtUsers.Rows[0]["id"], 0);
+                        visitorNumber = AccessUtils.AccessUtils.GetInt(dtUsers.Rows[0]["id"], 0);
                     }
                 }
                 else
@@ -587,11 +587,11 @@ namespace AccessTrackControlManager
                     {
                         if (dtUsers.Rows[0]["userType"].ToString() == "0")
                         {
-                            idIdEmployees = dtUsers.Rows[0]["id"].ToString();
+                            idEmployees = dtUsers.Rows[0]["id"].ToString();
                         }
                         else
                         {
-                            number_employee = AccessUtils.AccessUtils.GetInt(dtUsers.Rows[0]["id"], 0);
+                            visitorNumber = AccessUtils.AccessUtils.GetInt(dtUsers.Rows[0]["id"], 0);
                         }
                     }
                 }
@@ -600,12 +600,12 @@ namespace AccessTrackControlManager
             }
 
 
-            string hotspot_objecto_id = string.Empty;
+            string idDeviceOpen = string.Empty;
             int relayToUnlock = -1;
 
             // A visitor number of 0 still goes down the visitor path. Only -1 means no visitor was
             // found.
-            if (number_employee != -1) //is a sugest | visitor number
+            if (visitorNumber != -1) //is a sugest | visitor number
             {
                 Visitors visitors = new Visitors(dataLayer);
                 Doors aDoor = new Doors(dataLayer);
@@ -625,20 +625,20 @@ namespace AccessTrackControlManager
                 }
 
            
-                int permissaoDeAcesso = visitors.HasVisitorAccess(number_employee, e.IdDevice, e.MovementDate,
+                int permissaoDeAcesso = visitors.HasVisitorAccess(visitorNumber, e.IdDevice, e.MovementDate,
                     1, aDoor, param.AllowAccessOnHolidays, false, false, param.ToleranceEntry, param.ToleranceOut, true, e.Cardno, param.IsAntiPassback);
 
                 // Granted: the device's door of door type Inoutstatus is unlocked as for an employee.
                 Doors door = (Doors)((Hashtable)aDoor.GetDeviceDoors(new Hashtable(), e.IdDevice)[e.IdDevice])[e.Inoutstatus];
                 if (permissaoDeAcesso == 1 && door != null)
                 {
-                    hotspot_objecto_id = door.IdDeviceOpen;
+                    idDeviceOpen = door.IdDeviceOpen;
                     relayToUnlock = door.RelayNumber;
                 }
             }
             else //is a employee
             {
-                Shared.CheckEmployeeQRCode(e.ClientId,idIdEmployees, e.MovementDate, string.Empty, "4a4ba34f-3395-4544-843c-db227dd9c1fb", e.IdDevice, null, null, null, null, out hotspot_objecto_id, out relayToUnlock, e.Inoutstatus, null);
+                Shared.CheckEmployeeQRCode(e.ClientId,idEmployees, e.MovementDate, string.Empty, "4a4ba34f-3395-4544-843c-db227dd9c1fb", e.IdDevice, null, null, null, null, out idDeviceOpen, out relayToUnlock, e.Inoutstatus, null);
             }
 
             // Push events older than one minute are still checked but never unlock anything,
@@ -648,7 +648,7 @@ namespace AccessTrackControlManager
                 try
                 {
                     AccessLogic.AccessDevices.Devices devices = new AccessLogic.AccessDevices.Devices(dataLayer); //get device to unlock
-                    DataTable devicesGranted = devices.GetDevicesById(hotspot_objecto_id);
+                    DataTable devicesGranted = devices.GetDevicesById(idDeviceOpen);
 
                     if (devicesGranted != null && devicesGranted.Rows.Count > 0)
                     {
