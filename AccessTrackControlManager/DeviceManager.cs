@@ -86,7 +86,7 @@ namespace AccessTrackControlManager
                                 // so it is recorded even if GrantAccess fails.
                                 _acTrack.Gates.UpdateGatesLastOpen(row["idGates"].ToString(), DateTime.Now);
                                 AccessUtils.AccessUtils.Log.Debug("Acesso garantido ao utilizador: ");
-                                DeviceConnection d = (DeviceConnection)_deviceList[idDeviceOpen.ToString()];
+                                DeviceConnection d = (DeviceConnection)_deviceList[idDeviceOpen];
 
                                 //Open the device
                                 _acTrack.Devs.GrantAccess(idDeviceOpen, d, relayGrantAccess, -1);
@@ -139,7 +139,7 @@ namespace AccessTrackControlManager
             {
                 // The door is looked up by the reader's door type in the per-device door table.
                 // That entry must exist before any card is processed, or the cast fails.
-                Doors aDoor = (Doors)((Hashtable)_deviceDoors[e.IdDevice])[(int)e.DoorType];
+                Doors aDoor = (Doors)((Hashtable)_deviceDoors[e.IdDevice])[e.DoorType];
 
                 if (_acTrack.DataLayer.VerifyQualeno)
                 {
@@ -386,7 +386,7 @@ namespace AccessTrackControlManager
                     nr = cardRequisition.VisitorNumber;
                 }
 
-                AccessUtils.AccessUtils.Log.Debug("_device_OnCardVerifyKimaldi: e.IdDevice: " + e.IdDevice + "  e.DoorType: " + (int)e.DoorType);
+                AccessUtils.AccessUtils.Log.Debug("_device_OnCardVerifyKimaldi: e.IdDevice: " + e.IdDevice + "  e.DoorType: " + e.DoorType);
 
                 AccessUtils.AccessUtils.Log.Debug("aDoor:  " + aDoor.RelayNumber);
 
@@ -402,7 +402,7 @@ namespace AccessTrackControlManager
             {
                 ((KeyboardManager)_devicesKeyManagers[e.IdDevice]).StartKeysListen();
 
-                this._readedCardNumber = e.CardNumber.ToString();
+                this._readedCardNumber = e.CardNumber;
 
                 ((DeviceConnection)_deviceList[e.IdDevice]).WriteToLCD(0, 0, "Introduza Password: ");
 
