@@ -56,7 +56,7 @@ namespace AccessTrackControlManager.Tests
         }
 
         [Fact]
-        public void J1_UhfTagOpensTheGateOnItsOpenDevice()
+        public void UhfTagOpensTheGateOnItsOpenDevice()
         {
             using (FakeDevice gateDevice = new FakeDevice())
             {
@@ -75,7 +75,7 @@ namespace AccessTrackControlManager.Tests
         }
 
         [Fact]
-        public void J2_ValidTicketEntryOpensAndIsMarked()
+        public void ValidTicketEntryOpensAndIsMarked()
         {
             AddReader("r1", Entry);
             _dataLayer.Insert("visitorsPrintTickets", "idVisitorsPrintTickets", "t1", "cardNumber", "5601", "datePrint", DateTime.Now.AddMinutes(-1), "idDevices", "r1", "idVisitors", "v1");
@@ -99,7 +99,7 @@ namespace AccessTrackControlManager.Tests
         [InlineData(Corroios, Exit, 30, 1, 0, Fogueteiro, "WrongTicketEntryDevice")]
         [InlineData(Pragal, Exit, 30, 1, 0, Corroios, "WrongTicketEntryDevice")]
         [InlineData(Corroios, Exit, 30, 1, 0, Corroios, "ParkingLot")]
-        public void J2_TicketRules(string idDevice, string doorMovimentType, int minutesAgo, int alreadyEnter, int alreadyExit, string idDevicePrint, string expectedInfo)
+        public void TicketRules(string idDevice, string doorMovimentType, int minutesAgo, int alreadyEnter, int alreadyExit, string idDevicePrint, string expectedInfo)
         {
             AddReader(idDevice, doorMovimentType);
             _dataLayer.Insert("visitorsPrintTickets", "idVisitorsPrintTickets", "t1", "cardNumber", "5601", "datePrint", DateTime.Now.AddMinutes(-minutesAgo),
@@ -114,7 +114,7 @@ namespace AccessTrackControlManager.Tests
         }
 
         [Fact]
-        public void J3_EmployeeAndVisitorCardsOpenAndAreRecorded()
+        public void EmployeeAndVisitorCardsOpenAndAreRecorded()
         {
             AddReader("r1", Entry);
             AddEmployee();
@@ -131,7 +131,7 @@ namespace AccessTrackControlManager.Tests
         }
 
         [Fact]
-        public void J4_CardAndPasswordOpensOnlyWithTheRightPassword()
+        public void CardAndPasswordOpensOnlyWithTheRightPassword()
         {
             AddReader("r1", Entry, "CardAndPassword");
             AddEmployee();
@@ -149,7 +149,7 @@ namespace AccessTrackControlManager.Tests
         }
 
         [Fact]
-        public void J5_ParkingSensorsCountOccupancyNeverBelowZero()
+        public void ParkingSensorsCountOccupancyNeverBelowZero()
         {
             AddDevice(_dataLayer, "p1", _device.Port);
             _dataLayer.Insert("parkingLots", "idParkingLots", "L1", "maxCapacity", 10);
@@ -166,7 +166,7 @@ namespace AccessTrackControlManager.Tests
         }
 
         [Fact]
-        public void J6_DoorStatusWritesLastCommunication()
+        public void DoorStatusWritesLastCommunication()
         {
             AddDevice(_dataLayer, "r1", _device.Port);
             Start();

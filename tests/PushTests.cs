@@ -51,7 +51,7 @@ namespace AccessTrackControlManager.Tests
         }
 
         [Fact]
-        public void J7_EmployeeWithAccessOpensThenClosesAfterReleaseTime()
+        public void EmployeeWithAccessOpensThenClosesAfterReleaseTime()
         {
             Push("IdEmployees", "e1", "1234", DateTime.Now);
 
@@ -63,7 +63,7 @@ namespace AccessTrackControlManager.Tests
         }
 
         [Fact]
-        public void J7_EventOlderThanAMinuteOpensNothing()
+        public void EventOlderThanAMinuteOpensNothing()
         {
             Push("IdEmployees", "e1", "1234", DateTime.Now.AddMinutes(-2));
 
@@ -76,7 +76,7 @@ namespace AccessTrackControlManager.Tests
         [Theory]
         [InlineData("1234")]
         [InlineData("4660")]
-        public void J7_UnknownUserIsFoundByCardAndCheckedAsVisitor(string visitorCard)
+        public void UnknownUserIsFoundByCardAndCheckedAsVisitor(string visitorCard)
         {
             _dataLayer.Insert("visitors", "idVisitors", "v1", "number", 50, "cardNumber", visitorCard, "startDate", DateTime.Now.AddHours(-1), "endDate", DateTime.Now.AddHours(1));
 
@@ -88,7 +88,7 @@ namespace AccessTrackControlManager.Tests
         }
 
         [Fact]
-        public void J7_VisitorOutOfVisitPeriodOpensNothing()
+        public void VisitorOutOfVisitPeriodOpensNothing()
         {
             _dataLayer.Insert("visitors", "idVisitors", "v1", "number", 50, "cardNumber", "1234", "startDate", DateTime.Now.AddDays(-2), "endDate", DateTime.Now.AddDays(-1));
 
@@ -99,7 +99,7 @@ namespace AccessTrackControlManager.Tests
         }
 
         [Fact]
-        public void J8_VisitorPushIsLogged()
+        public void VisitorPushIsLogged()
         {
             MemoryAppender appender = new MemoryAppender();
             log4net.Config.BasicConfigurator.Configure(appender);
